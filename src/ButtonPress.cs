@@ -21,6 +21,7 @@ public class ButtonPress : MonoBehaviour
         // Static, so this flag is shared by every ButtonPress instance in the scene.
         if (!alreadyCLicked)
         {            
+            alreadyCLicked = true;
             GameObject.Find("Player").GetComponent<PlayerController>().dropGlass();
             firstDialog.SetActive(true);
             // Destroying the parent removes the whole button, including this object.

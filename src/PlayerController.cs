@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class PlayerController : MonoBehaviour
+{
+    public GameObject glass;
+
+    public void dropGlass()
+    {
+        glass.GetComponent<Rigidbody2D>().isKinematic = false;
+    }
+}
