@@ -3,7 +3,7 @@ using UnityEngine;
 public class ButtonPress : MonoBehaviour
 {
     public GameObject firstDialog;
-    static bool alreadyCLicked;
+    static bool alreadyClicked;
     // Start is called before the first frame update
     void Start()
     {
@@ -19,9 +19,9 @@ public class ButtonPress : MonoBehaviour
     private void OnMouseDown()
     {
         // Static, so this flag is shared by every ButtonPress instance in the scene.
-        if (!alreadyCLicked)
+        if (!alreadyClicked)
         {            
-            alreadyCLicked = true;
+            alreadyClicked = true;
             GameObject.Find("Player").GetComponent<PlayerController>().dropGlass();
             firstDialog.SetActive(true);
             // Destroying the parent removes the whole button, including this object.
